@@ -3,7 +3,6 @@ using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Utils;
 using System.Web;
-using GeneXus.Configuration;
 
 namespace GeneXus.Programs {
    public partial class resumen_bc : GXDataArea , System.Web.SessionState.IRequiresSessionState

@@ -1,14 +1,9 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Procedure;
-using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Http.Server;
 
 namespace GeneXus.Programs {
 	public partial class resumen_bc : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -7,28 +7,13 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Http.Server;
-using GeneXus.Http.Services;
-using GeneXus.Mail;
-using GeneXus.Metadata;
 using GeneXus.Programs;
-using GeneXus.Programs.generarcfependiente;
-using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Search;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-using GeneXus.WebPanel;
 using System.Data.Common;
-using GeneXus.Data.NTier.MySql;
-using GeneXus.Data.NTier.MySql.MySqlClient;
 using MySql.Data.MySqlClient;
 namespace GeneXus.Programs {
    public partial class resumen_bc : GXDataArea, System.Web.SessionState.IRequiresSessionState
