@@ -68,3 +68,73 @@ public class HeaderTests
         Assert.Equal("0", p.Value("REPIDEMISOR"));
     }
 }
+
+public class HeaderBrowseUpdateDeleteTests
+{
+    [Fact]
+    public void First_next_and_last_move_through_summaries_in_key_order()
+    {
+        using var p = new PageClient();
+        long ruc1 = Steps.NewRuc(), ruc2 = Steps.NewRuc();
+        Steps.Create(p, ruc1, empresa: "999999");
+        Steps.Create(p, ruc2, empresa: "999999");
+        p.Get();
+        p.Post("FIRST");
+        Assert.Equal("UPD", p.Value("Mode"));
+        Assert.Equal(Db.Scalar("SELECT RepRUCEmisor FROM Resumen ORDER BY EmpresaId, RepRUCEmisor, RepFechaResumen, RepSecEnvio LIMIT 1")!.ToString(), p.Value("REPRUCEMISOR"));
+        p.Post("LAST");
+        Assert.Equal(("999999", ruc2.ToString()), (p.Value("EMPRESAID"), p.Value("REPRUCEMISOR")));
+        Assert.Equal("101", p.Value("REPTPOCMP_0001"));
+        Steps.Load(p, ruc1, empresa: "999999");
+        p.Post("NEXT");
+        Assert.Equal(ruc2.ToString(), p.Value("REPRUCEMISOR"));
+        p.Post("NEXT");
+        Assert.Equal(new[] { ("info", "", "No hay más registros") }, p.Messages);
+        Assert.Equal(ruc2.ToString(), p.Value("REPRUCEMISOR"));
+    }
+
+    [Fact]
+    public void Header_changes_are_stored_and_refused_when_the_row_changed_meanwhile()
+    {
+        using var p = new PageClient();
+        var ruc = Steps.NewRuc();
+        Steps.Create(p, ruc);
+        Steps.Load(p, ruc);
+        p.Set("REPIDEMISOR", "8");
+        p.Set("REPFECHAFIRMA", "14/12/26 09:15");
+        Steps.Save(p);
+        Assert.Equal(new[] { ("info", "SuccessfullyUpdated", "Datos actualizados") }, p.Messages);
+        Assert.Equal(new DateTime(2026, 12, 14, 9, 15, 0), Steps.Column("Resumen", "RepFechaFirma", ruc));
+        Steps.Load(p, ruc);
+        Db.Exec("UPDATE Resumen SET RepCantidadComprobantes = 99 WHERE RepRUCEmisor = @p0", ruc);
+        p.Set("REPIDEMISOR", "9");
+        Steps.Save(p);
+        Assert.Equal("RecordWasChanged:Resumen fue modificado por otro usuario", Steps.Errors(p));
+        Assert.Equal(8, Convert.ToInt32(Steps.Column("Resumen", "RepIdEmisor", ruc)));
+    }
+
+    [Fact]
+    public void Delete_is_refused_while_lines_exist_and_otherwise_shows_the_next_summary()
+    {
+        using var p = new PageClient();
+        long withLine = Steps.NewRuc(), first = Steps.NewRuc(), second = Steps.NewRuc();
+        Steps.Create(p, withLine);
+        Steps.Create(p, first, empresa: "9999999", withLine: false);
+        Steps.Create(p, second, empresa: "9999999", withLine: false);
+        p.Get();
+        Assert.Matches("id=\"BTN_DELETE2\"[^>]*disabled", p.Html);
+        Steps.Load(p, withLine);
+        p.Post("DELETE");
+        Assert.Equal("CannotDeleteReferencedRecord:No se puede eliminar: tiene registros de Tipo Comp", Steps.Errors(p));
+        Assert.Equal(1, Steps.Count("Resumen", withLine));
+        Assert.Equal("101", p.Value("REPTPOCMP_0001"));
+        Steps.Load(p, first, empresa: "9999999");
+        p.Post("DELETE");
+        Assert.Equal(new[] { ("info", "", "Datos eliminados") }, p.Messages);
+        Assert.Equal(0, Steps.Count("Resumen", first));
+        Assert.Equal(("UPD", second.ToString()), (p.Value("Mode"), p.Value("REPRUCEMISOR")));
+        p.Post("DELETE");
+        Assert.Equal(0, Steps.Count("Resumen", second));
+        Assert.Equal(("INS", "0"), (p.Value("Mode"), p.Value("REPRUCEMISOR")));
+    }
+}

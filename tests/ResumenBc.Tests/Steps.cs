@@ -8,8 +8,9 @@ public static class Steps
     /// <summary>A RUC no other test uses, so each test has summaries of its own.</summary>
     public static long NewRuc() => Interlocked.Increment(ref last);
 
-    public static void Header(PageClient p, long ruc, string sec = "1", string idEmisor = "7")
+    public static void Header(PageClient p, long ruc, string sec = "1", string idEmisor = "7", string empresa = "1")
     {
+        p.Set("EMPRESAID", empresa);
         p.Set("REPRUCEMISOR", ruc.ToString());
         p.Set("REPFECHARESUMEN", "13/12/26");
         p.Set("REPSECENVIO", sec);
@@ -55,30 +56,45 @@ public static class Steps
     }
 
     /// <summary>Asks for the summary with the typed key from the toolbar.</summary>
-    public static void Load(PageClient p, long ruc, string sec = "1")
+    public static void Load(PageClient p, long ruc, string sec = "1", string empresa = "1")
     {
         p.Get();
+        p.Set("EMPRESAID", empresa);
         p.Set("REPRUCEMISOR", ruc.ToString());
         p.Set("REPFECHARESUMEN", "13/12/26");
         p.Set("REPSECENVIO", sec);
         p.Post("GET");
     }
 
-    /// <summary>Stores a summary with one line (type 101) and one row in each nested grid.</summary>
-    public static void Create(PageClient p, long ruc)
+    /// <summary>Marks a row deleted as the page's delete button does: the row counts as changed too.</summary>
+    public static void MarkDeleted(PageClient p, int level, string row)
+    {
+        p.Set($"nRcdDeleted_{level}_" + row, "1");
+        p.Set($"nIsMod_{level}_" + row, "1");
+        p.Set("nIsMod_14_" + row[^4..], "1");
+    }
+
+    /// <summary>Stores a summary with one line (type 101) and one row in each nested grid, or a header alone.</summary>
+    public static void Create(PageClient p, long ruc, string empresa = "1", bool withLine = true)
     {
         p.Get();
-        Header(p, ruc);
-        Line(p, "0001", 101);
-        Monto(p, "00010001", "12/12/26", "110.50");
-        Util(p, "00010001", "A", 1, 100);
-        Anul(p, "00010001", "A", 5, 6);
+        Header(p, ruc, empresa: empresa);
+        if (withLine)
+        {
+            Line(p, "0001", 101);
+            Monto(p, "00010001", "12/12/26", "110.50");
+            Util(p, "00010001", "A", 1, 100);
+            Anul(p, "00010001", "A", 5, 6);
+        }
         Save(p);
         Assert.Equal(new[] { ("info", "SuccessfullyAdded", "Datos agregados") }, p.Messages);
     }
 
     public static long Count(string table, long ruc) =>
         Convert.ToInt64(Db.Scalar($"SELECT COUNT(*) FROM `{table}` WHERE RepRUCEmisor = @p0", ruc));
+
+    public static object? Column(string table, string column, long ruc, string where = "1=1") =>
+        Db.Scalar($"SELECT `{column}` FROM `{table}` WHERE RepRUCEmisor = @p0 AND {where}", ruc);
 
     public static string Errors(PageClient p) => string.Join(" | ", p.Messages.Where(m => m.Kind == "error").Select(m => m.Id + ":" + m.Text));
 }
