@@ -74,6 +74,11 @@
             if (input) {
                input.value = "1";
             }
+            // Deleting is a change to the row: its own change hook marks it (and its line) modified.
+            var own = Array.prototype.filter.call(tr.querySelectorAll("input[gxoch1]"), function (el) {
+               return el.closest("tr.gxrow") === tr;
+            })[0];
+            gx.evt.onchange(own);
             tr.style.opacity = "0.4";
             tr.style.textDecoration = "line-through";
             btn.disabled = true;
