@@ -114,6 +114,27 @@ public class HeaderBrowseUpdateDeleteTests
     }
 
     [Fact]
+    public void A_header_row_locked_by_another_session_is_reported_and_not_written()
+    {
+        using var p = new PageClient();
+        var ruc = Steps.NewRuc();
+        Steps.Create(p, ruc);
+        Steps.Load(p, ruc);
+        p.Set("REPIDEMISOR", "9");
+        p.Post("ENTER");
+        using (var other = new MySql.Data.MySqlClient.MySqlConnection(Db.ConnectionString))
+        {
+            other.Open();
+            using var tx = other.BeginTransaction();
+            using var lockRow = new MySql.Data.MySqlClient.MySqlCommand($"SELECT * FROM Resumen WHERE RepRUCEmisor = {ruc} FOR UPDATE", other, tx);
+            lockRow.ExecuteScalar();
+            p.Post("ENTER");
+        }
+        Assert.Equal("RecordIsLocked:Resumen está bloqueado por otro usuario", Steps.Errors(p));
+        Assert.Equal(7, Convert.ToInt32(Steps.Column("Resumen", "RepIdEmisor", ruc)));
+    }
+
+    [Fact]
     public void Delete_is_refused_while_lines_exist_and_otherwise_shows_the_next_summary()
     {
         using var p = new PageClient();

@@ -36,6 +36,7 @@ public class MontosTests
         Steps.Monto(p, "00020001", "31/12/1752", "1.00");
         p.Post("ENTER");
         Assert.Equal("OutOfRange:Campo B-10-Fecha de comprobante fuera de rango", Steps.Errors(p));
+        Assert.Equal(("0", "1.00"), (p.Value("IsConfirmed"), p.Value("REPTOTMNTTOTAL_00020001")));
         Assert.Equal(1, Steps.Count("ResumenTipoCompMontos", ruc));
         Steps.Load(p, ruc);
         Db.Exec("UPDATE ResumenTipoCompMontos SET RepIVATasaBas = 23 WHERE RepRUCEmisor = @p0", ruc);

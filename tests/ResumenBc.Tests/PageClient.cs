@@ -78,7 +78,7 @@ public sealed class PageClient : IDisposable
 /// <summary>Reads and writes the test database named by RESUMEN_DB; parameters are @p0, @p1, ...</summary>
 public static class Db
 {
-    static string Cs => Environment.GetEnvironmentVariable("RESUMEN_DB")
+    public static string ConnectionString => Environment.GetEnvironmentVariable("RESUMEN_DB")
         ?? "Server=127.0.0.1;Port=3307;Database=resumen;Uid=resumen;Pwd=resumen;SslMode=None;AllowPublicKeyRetrieval=true";
 
     public static object? Scalar(string sql, params object[] args) => Run(sql, args, c => c.ExecuteScalar());
@@ -87,7 +87,7 @@ public static class Db
 
     static T Run<T>(string sql, object[] args, Func<MySqlCommand, T> f)
     {
-        using var con = new MySqlConnection(Cs);
+        using var con = new MySqlConnection(ConnectionString);
         con.Open();
         using var cmd = new MySqlCommand(sql, con);
         for (var i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("@p" + i, args[i]);
