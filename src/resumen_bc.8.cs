@@ -119,13 +119,14 @@ namespace GeneXus.Programs {
          else
          {
             IsConfirmed = 0;
-            if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+            if ( RcdFound13 == 1 )
             {
-               Insert0213( ) ;
+               Update0213( ) ;
             }
             else
             {
-               Update0213( ) ;
+               Gx_mode = "INS";
+               Insert0213( ) ;
             }
             AfterTrn( ) ;
          }
