@@ -326,6 +326,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd0213( )
       {
+         pr_default.close(21);
       }
 
       protected void AfterConfirm0213( )

@@ -381,8 +381,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd0214( )
 		{
-			// ScanEnd0214 closes cursor 7, while the scan routines read from cursor 27.
-			pr_default.close(7);
+			pr_default.close(27);
 		}
 
 		protected void AfterConfirm0214( )

@@ -437,8 +437,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd0215( )
       {
-         // This closes cursor 5, not the scan cursor 33.
-         pr_default.close(5);
+         pr_default.close(33);
       }
 
       protected void AfterConfirm0215( )
